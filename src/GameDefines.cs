@@ -1,0 +1,4 @@
+public static class GameDefines
+{
+    public static bool B_NeedCallSDKQuit = false;
+}
