@@ -51,7 +51,7 @@ namespace UnityEngine.SceneManagement
     {
         public static AsyncOperation LoadSceneAsync(string sceneName)
         {
-            System.Console.WriteLine("Loading scene " + sceneName);
+            Console.WriteLine("Loading scene " + sceneName);
             return new AsyncOperation();
         }
     }
