@@ -55,7 +55,7 @@ namespace form
 
         protected override void Updated()
         {
-            var instance = main.AppData.GetInstance();
+            main.AppData.GetInstance();
             // Wraps to 0 before reaching int.MaxValue, so the counter never goes negative; the
             // value after int.MaxValue - 1 is 0.
             loopCounter_ = (loopCounter_ + 1) % int.MaxValue;
