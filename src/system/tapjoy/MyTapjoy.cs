@@ -10,9 +10,9 @@ namespace system.tapjoy
     public class MyTapjoy : Tapjoy
     {
         private const string SDK_KEY = "YOUR_TAPJOY_SDK_KEY";
-        private const string OFFEREALL_NAME = "GetFreeTicket";
+        private const string OFFERWALL_NAME = "GetFreeTicket";
 
-        public MyTapjoy(): base(SDK_KEY, OFFEREALL_NAME, true)
+        public MyTapjoy(): base(SDK_KEY, OFFERWALL_NAME, true)
         {
         }
 
